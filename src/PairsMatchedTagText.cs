@@ -1,0 +1,29 @@
+using UnityEngine;
+
+public class PairsMatchedTagText : MonoBehaviour
+{
+
+    void Start()
+    {
+
+    }
+
+
+    void Update()
+    {
+        // Reads the static counter each frame; the total is fixed text and only matches while
+        // there are 18 pairs.
+        guiText.text = " PAIRS MATCHED  :  " + Placement.PairsMatched + " / 18 ";
+        // Font scales with screen width, e.g. 1000 px wide gives size 40.
+        guiText.fontSize = Screen.width / 25;
+        int temp = -Screen.width / 3;
+        Vector2 pixelOffsetTemp = guiText.pixelOffset;
+        pixelOffsetTemp.x = temp;
+        guiText.pixelOffset = pixelOffsetTemp;
+
+        float temp1 = Screen.height / 2.75f;
+        Vector2 pixelOffsetTemp1 = guiText.pixelOffset;
+        pixelOffsetTemp1.y = temp1;
+        guiText.pixelOffset = pixelOffsetTemp1;
+    }
+}
