@@ -1,0 +1,30 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class LevelWonSceneUI : MonoBehaviour
+{
+	/// <summary>
+	/// Seconds since LevelWonScene loaded; the stars and the remark wait for 2 of them.
+	/// </summary>
+	[NonSerialized]
+	public static float TimeAfterEnteringScene = 0;
+	
+	public LevelWonSceneUI() {}
+	
+	public virtual void Start()
+	{
+		// A static outlives the scene, so the count from an earlier win is cleared before any
+		// Update reads it.
+		TimeAfterEnteringScene = Time.timeSinceLevelLoad;
+	}
+	
+	public virtual void Update()
+	{
+		TimeAfterEnteringScene = Time.timeSinceLevelLoad;
+	}
+	
+	public virtual void Main()
+	{
+	}
+}
