@@ -14,9 +14,6 @@ public class LevelWonSceneUI : MonoBehaviour
 	
 	public virtual void Start()
 	{
-		// A static outlives the scene, so the count from an earlier win is cleared before any
-		// Update reads it.
-		TimeAfterEnteringScene = Time.timeSinceLevelLoad;
 	}
 	
 	public virtual void Update()

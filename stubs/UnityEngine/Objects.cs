@@ -13,7 +13,7 @@ namespace UnityEngine
 		public virtual string name { get; set; }
 
 		/// <summary>Takes a GameObject out of the scene after the current frame.</summary>
-		public static void Destroy(Object obj) => Engine.Destroy(obj as GameObject ?? (obj as Component)?.gameObject);
+		public static void Destroy(Object obj) => Engine.Destroy(obj as GameObject);
 	}
 
 	public sealed class GameObject : Object
