@@ -31,14 +31,14 @@ public static class Program
 	public static void Command(string line)
 	{
 		string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-		if (words.Length == 3 && words[0] == "click")
+		if (words.Length == 3 && words[0] == "click" && Number(words[1], out float x) && Number(words[2], out float y))
 		{
-			Engine.Click(Number(words[1]), Number(words[2]));
+			Engine.Click(x, y);
 			Engine.RunFrame();
 		}
-		else if (words.Length == 2 && words[0] == "wait")
+		else if (words.Length == 2 && words[0] == "wait" && Number(words[1], out float seconds))
 		{
-			for (int frames = (int)Math.Round(Number(words[1]) * Engine.FramesPerSecond); frames > 0; frames--)
+			for (int frames = (int)Math.Round(seconds * Engine.FramesPerSecond); frames > 0; frames--)
 				Engine.RunFrame();
 		}
 		else
@@ -50,7 +50,7 @@ public static class Program
 		ShowScreen();
 	}
 
-	static float Number(string word) => float.Parse(word, CultureInfo.InvariantCulture);
+	static bool Number(string word, out float value) => float.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
 
 	/// <summary>The scene's name and each object with a collider, at its centre's screen pixel.</summary>
 	static void ShowScene()
