@@ -75,14 +75,16 @@ public static class Program
 			var text = gameObject.GetComponent<GUIText>();
 			var texture = gameObject.GetComponent<GUITexture>()?.texture;
 			var renderer = gameObject.GetComponent<Renderer>();
-			float turned = gameObject.transform.rotation.eulerAngles.y;
 			if (text != null)
 				Console.WriteLine(gameObject.name + ": " + text.text.Replace("\n", " / "));
 			if (texture != null)
 				Console.WriteLine(gameObject.name + ": " + texture.name);
-			if (renderer != null && (turned <= 90 || turned >= 270))
+			if (renderer == null)
+				continue;
+			float turned = gameObject.transform.rotation.eulerAngles.y;
+			if (turned <= 90 || turned >= 270)
 				faceDown.Add(gameObject.name);
-			else if (renderer != null)
+			else
 				Console.WriteLine(gameObject.name + ": " + (renderer.material.mainTexture?.name ?? "no face"));
 		}
 		if (faceDown.Count > 0)
