@@ -665,18 +665,18 @@ public class Block10Texture : MonoBehaviour
             }
             else if (Placement.BlockClicked[9] == "false" && Placement.BlocksSelected == 2 && Placement.RotationComplete[9] == "true")
             {
-                // The turn back stops as soon as y is at or below 1. With a 4 degree step from 180
-                // the readings are 180, 176, ..., 4, 0, so the 45th step lands on 0 and the next
-                // frame snaps. If a step size or start angle let y jump from above 1 to below 0,
-                // eulerAngles.y would read close to 360 and the tile would keep turning.
-                if (!(transform.rotation.eulerAngles.y <= 1))
+                // The turn back stops as soon as y is at or below 1, or at or above 359. With a 4
+                // degree step from 180 the readings are 180, 176, ..., 4, 0, so the 45th step lands
+                // on 0 and the next frame snaps. A step that lands just below 0 reads close to 360
+                // and snaps the same way.
+                if (!(transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359))
                 {
                     // Turns 4 degrees per frame about the local up axis in the negative direction,
                     // with no Time.deltaTime scaling. From 180 it takes 45 frames to reach 0, so
                     // the speed follows the frame rate.
                     transform.Rotate(Vector3.down, 4);
                 }
-                else if (!(transform.rotation.eulerAngles.y > 1))
+                else if (!(transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359))
                 {
                     // The tile rests at 1 degree, not 0, which keeps it inside the "y <= 1" window
                     // checked above. The next face-up turn then starts from 1: 1 + 5 * 36 = 181,
