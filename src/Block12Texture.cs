@@ -1773,10 +1773,10 @@ public class Block12Texture : MonoBehaviour  {
 				// This turns back only a cube that is not clicked, has finished opening, and while
 				// exactly two cubes are selected. Each frame takes 4 degrees off, so from 180 it
 				// takes 45 frames to reach 0. The branch below then snaps to 1.
-				if(transform.rotation.eulerAngles.y > 1) {
+				if(transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 270) {
 					transform.Rotate(Vector3.down, 4);
 				}
-				else if(transform.rotation.eulerAngles.y <= 1) {
+				else {
 					// Closing rests at 1 degree, not 0, which keeps the angle read back clear of
 					// the 0/360 wrap. There a value such as 359.9 would fail the y < 180 test on
 					// the next open, and the cube would snap straight to 180 without turning.
@@ -1786,7 +1786,8 @@ public class Block12Texture : MonoBehaviour  {
 					f.y = p;
 					o.eulerAngles = f;
 					transform.rotation = o;
-					// While the closing conditions hold and the angle is at or below 1, this snap
+					// While the closing conditions hold and the angle is at or below 1, or has
+					// wrapped to just under 360, this snap
 					// and the flag write repeat on every frame. ReverseComplete stays "true" for
 					// as long as those conditions last.
 					Placement.ReverseComplete[11] = "true";
