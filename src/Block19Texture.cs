@@ -2365,8 +2365,10 @@ public class Block19Texture : MonoBehaviour
                 // Flip-back starts only when three things hold: the tile is no longer clicked,
                 // exactly two tiles are selected, and this tile finished turning up. It then turns
                 // 4 degrees per frame. From 180 that takes 45 frames (176, 172, ... 4, then 0). At
-                // 0 the value fails the > 1 test, so the else branch snaps it to 1.
-                if (transform.rotation.eulerAngles.y > 1)
+                // 0 the value, read as a distance from 0, fails the > 2 test, so the else branch
+                // snaps it to 1.
+                float backAngle = Mathf.Abs(Mathf.DeltaAngle(0, transform.rotation.eulerAngles.y));
+                if (backAngle > 2)
                 {
                     // Vector3.down turns the other way about the same local axis. The step is
                     // smaller than the 5 used for turning up, so the tile closes more slowly than
@@ -2374,7 +2376,7 @@ public class Block19Texture : MonoBehaviour
                     // second.
                     transform.Rotate(Vector3.down, 4);
                 }
-                else if (transform.rotation.eulerAngles.y <= 1)
+                else if (backAngle <= 2)
                 {
                     Quaternion dick;
                     Vector3 bitch;
@@ -2383,7 +2385,7 @@ public class Block19Texture : MonoBehaviour
                     // resting angle, with x and z kept as read.
                     dick = transform.rotation;
                     bitch = dick.eulerAngles;
-                    // The tile rests at 1 rather than 0. That matches the > 1 test above, so once
+                    // The tile rests at 1 rather than 0. That fails the > 2 test above, so once
                     // snapped the turn stops. It is also the start value for the next turn up,
                     // which from 1 reaches 181 after 36 steps of 5.
                     bitch.y = 1;

@@ -97,6 +97,15 @@ namespace UnityEngine
 	public static class Mathf
 	{
 		public static float Round(float f) => (float)Math.Round(f);
+
+		/// <summary>The shortest turn from current to target, in degrees from -180 to 180.</summary>
+		public static float DeltaAngle(float current, float target)
+		{
+			double delta = ((target - current) % 360.0 + 360) % 360;
+			return (float)(delta > 180 ? delta - 360 : delta);
+		}
+
+		public static float Abs(float f) => Math.Abs(f);
 	}
 
 	public static class Random
