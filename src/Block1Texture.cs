@@ -1252,21 +1252,21 @@ public class Block1Texture : MonoBehaviour
                 {
                     // Only y is checked, so the close depends on the snap to 180 having left y on
                     // the 4-degree grid that ends at 0.
-                    if (base.transform.rotation.eulerAngles.y > 1)
+                    if (Mathf.Abs(Mathf.DeltaAngle(0f, base.transform.rotation.eulerAngles.y)) > 1)
                     {
                         // This turns 4 degrees per frame, slower than the 5-degree opening, and
                         // likewise not scaled by Time.deltaTime. It takes 45 frames from 180 down
                         // to 0, about 0.75 s at 60 fps.
                         base.transform.Rotate(Vector3.down, (float) 4);
                     }
-                    else if (base.transform.rotation.eulerAngles.y <= 1)
+                    else if (Mathf.Abs(Mathf.DeltaAngle(0f, base.transform.rotation.eulerAngles.y)) <= 1)
                     {
                         // This snaps the tile to its face-down pose at y = 1, not 0. Starting from
                         // the clamped 180, the 4-degree steps read 176, 172, … 4, and then 0 after
                         // 45 frames. That 0 fails the > 1 test and lands here. Keep the step a
                         // divisor of the 180 start so the last step lands exactly on 0. If a step
-                        // went below 0, eulerAngles would read it back near 360, and the > 1 test
-                        // would keep the tile turning down.
+                        // went below 0, eulerAngles would read it back near 360, but its distance
+                        // from 0 through DeltaAngle is just above 0, so it also lands here.
                         int num3 = 1;
                         Quaternion rotation2 = base.transform.rotation;
                         // This uses the same copy-and-assign pattern as the opening clamp, because
