@@ -1236,17 +1236,17 @@ public class Block24Texture : MonoBehaviour
 				}
 			}
 			else if (Placement.BlockClicked[23] == "false" && Placement.BlocksSelected == 2 && Placement.RotationComplete[23] == "true") {
-				// Here the tile turns back by 4 degrees per frame until y is at most 1.
-				// eulerAngles.y always lies in [0, 360), so the stop window is only 0 to 1. A
-				// value even slightly below 0 reads as close to 360 and does not stop the turn.
+				// Here the tile turns back by 4 degrees per frame until y is within 1 of 0.
+				// eulerAngles.y always lies in [0, 360), so the window is measured as the shortest
+				// angle from 0. A value slightly below 0 reads as close to 360 and still stops it.
 				// This branch runs only when three things hold: the click flag is exactly "false",
 				// exactly two tiles are counted as selected, and this tile's RotationComplete is
 				// "true". With 0, 1 or 3 selected, the tile holds its angle.
-				if (!(transform.rotation.eulerAngles.y <= 1))
+				if (!(Mathf.Abs(Mathf.DeltaAngle(0, transform.rotation.eulerAngles.y)) <= 1))
 				{
 					transform.Rotate(Vector3.down, 4);
 				}
-				else if (!(transform.rotation.eulerAngles.y > 1))
+				else if (!(Mathf.Abs(Mathf.DeltaAngle(0, transform.rotation.eulerAngles.y)) > 1))
 				{
 					// The resting angle after a turn-back is 1, not 0. The next turn-over then
 					// runs 1, 6, … 176, 181, and the 180 snap corrects the 1-degree overshoot.
