@@ -688,8 +688,8 @@ public class Block29Texture : MonoBehaviour
 						if (transform.rotation.eulerAngles.y > 1) {
 							// 4 degrees a frame about local up, in the opposite direction to the
 							// 5-degree turn up. From 180 this takes about 45 frames: 44 steps
-							// reach 4, and the next one reaches 0, which is then set to 1.
-							transform.Rotate(Vector3.down * 4);
+							// reach 4, and the next step is cut to 3 so it stops at 1.
+							transform.Rotate(Vector3.down * Mathf.Min(4, transform.rotation.eulerAngles.y - 1));
 						} else {
 							// Whatever small angle the last step left is replaced with exactly 1,
 							// so every tile that has turned back rests at the same angle.

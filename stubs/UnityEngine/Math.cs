@@ -106,6 +106,8 @@ namespace UnityEngine
 		}
 
 		public static float Abs(float f) => Math.Abs(f);
+
+		public static float Min(float a, float b) => Math.Min(a, b);
 	}
 
 	public static class Random
