@@ -88,11 +88,11 @@ public class Block2Texture : MonoBehaviour
 				// turn.
 				if (((string)Placement.BlockClicked[1] == "false" && (int)Placement.BlocksSelected == 2) && (string)Placement.RotationComplete[1] == "true")
 				{
-					if (!(this.transform.rotation.eulerAngles.y <= (float)1))
+					if (!(this.transform.rotation.eulerAngles.y <= (float)1 || this.transform.rotation.eulerAngles.y >= (float)359))
 					{
 						this.transform.Rotate(new UnityEngine.Vector3((float)0, (float)-1, (float)0), (float)4);
 					}
-					else if (!(this.transform.rotation.eulerAngles.y > (float)1))
+					else if (!(this.transform.rotation.eulerAngles.y > (float)1 && this.transform.rotation.eulerAngles.y < (float)359))
 					{
 						int targetAngle;
 						Quaternion rotation;
