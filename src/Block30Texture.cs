@@ -1272,18 +1272,18 @@ public class Block30Texture : MonoBehaviour
                         // The turn back needs all three conditions at once: BlockClicked[29] is
                         // "false", BlocksSelected is exactly 2, and RotationComplete[29] is
                         // "true". A tile that has not yet finished turning up is therefore never
-                        // turned back. The stop test only catches y in the range 0 to 1.
+                        // turned back. The stop test reads y as a distance from 0, up to 180.
                         // eulerAngles.y is reported from 0 up to 360, so a step that carries y
-                        // below 0 reads back just under 360, which is again greater than 1, and
-                        // the turn carries on. Any new step size or start angle has to land y
-                        // inside 0..1 on the way down. From the snapped 180, steps of 4 land
-                        // exactly on 0 after 45 steps, since 180 - 4 * 45 = 0.
-                        if(transform.rotation.eulerAngles.y > 1){
+                        // below 0 reads back just under 360; Mathf.DeltaAngle turns that into a
+                        // small angle below 0, whose size is not greater than 1, and the turn stops.
+                        // From the snapped 180, steps of 4 land on 0 after 45 steps, since
+                        // 180 - 4 * 45 = 0.
+                        if(Mathf.Abs(Mathf.DeltaAngle(0f, transform.rotation.eulerAngles.y)) > 1){
                               // Each frame turns 4 degrees back about the tile's own up axis,
                               // again not scaled by frame time. The turn back therefore takes 45
                               // frames from 180, against 36 frames for the turn up at 5 degrees.
                               transform.Rotate (Vector3.down * 4);
-                        }else if(transform.rotation.eulerAngles.y <= 1){
+                        }else if(Mathf.Abs(Mathf.DeltaAngle(0f, transform.rotation.eulerAngles.y)) <= 1){
                               // This is the same copy-and-assign pattern as the face-up snap.
                               // Assigning to a copy of eulerAngles alone would leave the transform
                               // unchanged.
