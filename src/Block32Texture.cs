@@ -1808,15 +1808,15 @@ public class Block32Texture : MonoBehaviour
 					// turned. A tile whose flag was never set "true" stays still even when two
 					// tiles are selected.
 					if (Placement.RotationComplete[31] == "true"){
-						// The stop test needs the angle to land between 0 and 1. The 4-degree step
-						// divides 180 evenly, so from the snapped 180 it reaches 0 after 45 steps
-						// (180, 176, …, 4, 0). A step that skips the 0 to 1 window would turn just
-						// past 0. eulerAngles would then read it as just under 360, which is above
-						// 1, and the tile would keep turning.
-						if (((Component)this).transform.rotation.eulerAngles.y > 1){
+						// The stop test needs the angle to land within 1 degree of 0. The 4-degree
+						// step divides 180 evenly, so from the snapped 180 it reaches 0 after 45
+						// steps (180, 176, …, 4, 0). A step that turns just past 0 reads as just
+						// under 360 in eulerAngles, so the test measures the signed distance to 0
+						// and that still counts as at rest.
+						if (Mathf.Abs(Mathf.DeltaAngle(0f, ((Component)this).transform.rotation.eulerAngles.y)) > 1){
 							((Component)this).transform.Rotate(Vector3.down, (float)4);
 						}
-						else if (((Component)this).transform.rotation.eulerAngles.y <= 1){
+						else if (Mathf.Abs(Mathf.DeltaAngle(0f, ((Component)this).transform.rotation.eulerAngles.y)) <= 1){
 							// Snaps the rest angle to exactly 1 degree. A later flip then starts
 							// from 1: 1 + 5 × 35 = 176 is still below 180, so one more step gives
 							// 181 and the next frame snaps it to 180. That is 36 turning frames
