@@ -1209,8 +1209,9 @@ public class Block33Texture : MonoBehaviour{
 				if (Placement.BlocksSelected == 2 && Placement.RotationComplete[32] == "true"){
 					// eulerAngles.y is always reported in the range 0 to 360, so the card has to
 					// be caught on its way down before it passes 0. From 180, 45 steps of 4
-					// degrees give 0, which is inside the 1-degree bound.
-					if (transform.rotation.eulerAngles.y <= 1){
+					// degrees give 0, which is inside the 1-degree bound, or a value just under
+					// 360 when rounding carries it a hair below 0.
+					if (transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359){
 						Vector3 angles = transform.rotation.eulerAngles;
 						// The card rests at 1, not 0, and this is the angle the next flip up
 						// starts from.
