@@ -1227,9 +1227,9 @@ public class Block34Texture : MonoBehaviour
 				// It turns back 4 degrees per frame, slower than the 5-degree flip. From 180 it
 				// goes 176, 172, ..., 4, 0, which takes 45 frames, and the next frame sets the 0
 				// to 1.
-				if (gameObject.transform.rotation.eulerAngles.y > 1) {
+				if (gameObject.transform.rotation.eulerAngles.y > 1 && gameObject.transform.rotation.eulerAngles.y < 359) {
 					gameObject.transform.Rotate(Vector3.down * 4);
-				} else if (gameObject.transform.rotation.eulerAngles.y <= 1) {
+				} else if (gameObject.transform.rotation.eulerAngles.y <= 1 || gameObject.transform.rotation.eulerAngles.y >= 359) {
 					// The face-down rest angle is 1 degree rather than 0, and the next flip-up
 					// starts from there.
 					Quaternion newRotation = gameObject.transform.rotation;
