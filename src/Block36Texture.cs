@@ -1251,14 +1251,15 @@ public class Block36Texture : MonoBehaviour {
 					if (Placement.RotationComplete[35] == "true") {
 						// From 180, 4-degree steps give 176, 172 and so on, reaching 0 on the 45th
 						// frame; the next frame snaps to 1. y is reported in [0, 360), so an angle
-						// that steps just below zero reads close to 360 and keeps this test true.
+						// that steps just below zero reads close to 360; the upper bound of 270
+						// sends that reading to the snap as well.
 						// Any change to the step or start angle must still land one step inside
 						// [0, 1].
-						if (transform.rotation.eulerAngles.y > 1) {
+						if (transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 270) {
 							// Turns back at 4 degrees per frame against 5 for turning up: 45
 							// frames down versus 36 up.
 							transform.Rotate (Vector3.down, 4);
-						} else if (transform.rotation.eulerAngles.y <= 1) {
+						} else if (transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 270) {
 							// Rests at 1 rather than 0. The next turn up starts from here and
 							// takes 36 steps, 1 to 181, then snaps to 180.
 							int targetY = 1;
