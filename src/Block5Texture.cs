@@ -2359,13 +2359,13 @@ using UnityEngine;
 				// The return runs only for a tile that is unclicked and has finished its flip, and
 				// only while exactly two tiles are selected. With any other count, an unclicked
 				// tile stays where it is. From 180, steps of 4 reach exactly 0 after 45 frames (45
-				// × 4 = 180), and the <= 1 test then catches it. A step that took y below 0 would
-				// read back near 360, which passes the > 1 test, so the tile would keep turning.
-				if (transform.rotation.eulerAngles.y > 1) 
+				// × 4 = 180), and the else branch then catches it. A step that took y below 0 reads
+				// back near 360, above 360 - 4, and is treated as having arrived as well.
+				if (transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 360 - 4) 
 					transform.Rotate(Vector3.down,4);
-				else if (transform.rotation.eulerAngles.y <= 1)
+				else
 				{
-					// Rests at 1 rather than 0. The value still meets the <= 1 test, so the tile
+					// Rests at 1 rather than 0. The value still fails the > 1 test, so the tile
 					// stays put, and the next flip starts from 1 and reaches 181 after 36 steps
 					// before being set to 180.
 					int setAngle = 1;
