@@ -677,13 +677,13 @@ public class Block11Texture : MonoBehaviour
                 // longer clicked, exactly two tiles are selected and this tile has finished its
                 // face-up turn. If BlocksSelected moves off 2 partway through, the tile stays at
                 // whatever angle it has reached.
-                if (!(this.transform.rotation.eulerAngles.y <= 1))
+                if (!(this.transform.rotation.eulerAngles.y <= 1 || this.transform.rotation.eulerAngles.y >= 359))
                 {
                     // Rotating about Vector3.down turns the other way at 4° per frame, so from 180
                     // the turn back takes about 45 frames.
                     this.transform.Rotate(Vector3.down, (float) 4);
                 }
-                else if (!(this.transform.rotation.eulerAngles.y > 1))
+                else if (!(this.transform.rotation.eulerAngles.y > 1 && this.transform.rotation.eulerAngles.y < 359))
                 {
                     // The face-down rest angle is 1°, the same bound the test above uses, and x
                     // and z are kept as in the face-up snap. ReverseComplete is set again on every

@@ -72,9 +72,9 @@ public class Block13Texture : MonoBehaviour {
 				{
 					if (Placement.RotationComplete[((12))]=="true")
 					{
-						// eulerAngles.y reads 0 to 360, so stepping below 0 would read near 360
-						// and never stop; the turn ends at 1 instead.
-						if (((transform.rotation.eulerAngles.y)>(1)))
+						// eulerAngles.y reads 0 to 360, so a step just below 0 reads near 360;
+						// the turn ends at 1, or from 359 up.
+						if (((transform.rotation.eulerAngles.y)>(1)) && ((transform.rotation.eulerAngles.y)<(359)))
 						{
 							transform.Rotate(Vector3.down, 4f);
 						}

@@ -65,7 +65,7 @@ public class Block14Texture : MonoBehaviour {
 		else if(Placement.BlockClicked[13] == "false" && Placement.BlocksSelected == 2 && Placement.RotationComplete[13] == "true")
     	{
    		// Turns back only after both tiles are chosen and this one finished turning up.
-   		if(transform.rotation.eulerAngles.y > 1)
+   		if(transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359)
     	{
     	transform.Rotate(Vector3.down, 4);
     	}

@@ -60,9 +60,9 @@ public class Block15Texture : UnityEngine.MonoBehaviour
             {
                 // Turning back at 4 degrees a frame takes 45 frames from 180 and stops at 1, not
                 // 0.
-                if (!(transform.rotation.eulerAngles.y <= 1))
+                if (!(transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359))
                     transform.Rotate(UnityEngine.Vector3.down, 4f);
-                else if (!(transform.rotation.eulerAngles.y > 1))
+                else if (!(transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359))
                 {
                     UnityEngine.Quaternion rotation = transform.rotation;
                     UnityEngine.Vector3 angles = rotation.eulerAngles;

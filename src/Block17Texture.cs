@@ -65,10 +65,10 @@ public bool CubeInstanced;
 				// Turns back only after a second tile is picked and this one has finished turning
 				// up.
 				if (((Placement.BlockClicked[16] == "false") && (Placement.BlocksSelected == 2) && (Placement.RotationComplete[16] == "true"))) {
-					if ((!(this.transform.rotation.eulerAngles.y<=1))) {
+					if ((!(this.transform.rotation.eulerAngles.y<=1 || this.transform.rotation.eulerAngles.y>=359))) {
 						transform.Rotate (Vector3.down, 4);
 					}
-					else if ((!(this.transform.rotation.eulerAngles.y>1))) {
+					else if ((!(this.transform.rotation.eulerAngles.y>1 && this.transform.rotation.eulerAngles.y<359))) {
 						int targetAngle;
 						targetAngle=1;
 						Quaternion rotation;

@@ -1202,14 +1202,13 @@ if((Placement.BlockClicked[17]=="true")){
 } else if((Placement.BlockClicked[17]=="false" && Placement.BlocksSelected==2 &&
 Placement.RotationComplete[17]=="true")){
 	// Stepping down by 4 from 180 gives 176, 172, and so on down to 4 and then 0. That takes 45
-	// frames, and 0 passes the y <= 1 test below. If a step jumped from above 1 straight past 0,
-	// eulerAngles.y would wrap to just under 360. That is still greater than 1, so the tile would
-	// keep turning. Keep the step size and the 180 start so that the last step lands between 0 and
-	// 1.
-	if(transform.rotation.eulerAngles.y>1){
+	// frames, and 0 passes the y <= 1 test below. If a step went just past 0, eulerAngles.y would
+	// wrap to just under 360, which the y >= 359 test also catches. Keep the step size and the 180
+	// start so that the last step lands in one of those two bands.
+	if(transform.rotation.eulerAngles.y>1 && transform.rotation.eulerAngles.y<359){
 		transform.Rotate(Vector3.down, 4);
 	} 
-	else if(transform.rotation.eulerAngles.y<=1){
+	else if(transform.rotation.eulerAngles.y<=1 || transform.rotation.eulerAngles.y>=359){
 		Vector3 angles = transform.rotation.eulerAngles;
 		// The tile comes to rest at 1 degree, not 0, and the x and z angles are kept as read.
 		// While the reverse conditions still hold, this branch runs again every frame, re-snapping

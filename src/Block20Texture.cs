@@ -657,7 +657,7 @@ public class Block20Texture : MonoBehaviour {
 				// was never turned up keeps its back showing. From 180, steps of 4 give 176, 172,
 				// ... 4, 0. The value 0 fails the > 1 test, so after 45 turning frames the next
 				// frame snaps the angle to 1.
-				if (transform.rotation.eulerAngles.y > 1) {
+				if (transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359) {
 					// The turn back is also per frame. At 4 degrees per step it takes 45 frames
 					// against 36 for the turn up.
 					transform.Rotate(Vector3.down, 4);

@@ -2386,14 +2386,14 @@ if ((Placement.RotationComplete[20] == "true"))
 // Turning back goes 4 degrees per frame, slower than the 5 degrees used to turn up. From the
 // pinned 180, 45 steps (45 × 4 = 180) bring y to about 0. That passes the ≤ 1 test on the next
 // frame, about three quarters of a second at 60 frames per second.
-if ((this.transform.rotation.eulerAngles.y > 1))
+if ((this.transform.rotation.eulerAngles.y > 1 && this.transform.rotation.eulerAngles.y < 359))
 {
 // Vector3.down is the negative y axis, so a positive angle turns the card back the way it came.
 this.transform.Rotate(Vector3.down, 4);
 }
 else
 {
-if ((this.transform.rotation.eulerAngles.y <= 1))
+if ((this.transform.rotation.eulerAngles.y <= 1 || this.transform.rotation.eulerAngles.y >= 359))
 {
 // y is pinned at 1, not 0, and x and z keep the values read back. If the card is picked again, the
 // turn-up step starts from 1. It needs 36 steps of 5 degrees (1 + 36 × 5 = 181) before its own

@@ -79,11 +79,11 @@ public class Block22Texture : MonoBehaviour
             {
                 // The tile turns back 4 degrees per frame and rests at 1, not 0. Going below 0
                 // would wrap y to about 357, and the "<= 1" test would then never pass.
-                if (!(transform.rotation.eulerAngles.y <= 1))
+                if (!(transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359))
                 {
                     transform.Rotate(Vector3.down, 4);
                 }
-                else if (!(transform.rotation.eulerAngles.y > 1))
+                else if (!(transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359))
                 {
                     int targetY;
                     targetY = 1;

@@ -2372,12 +2372,12 @@ public class Block23Texture : MonoBehaviour
                 // Reached only when this tile is no longer clicked, Placement.BlocksSelected is
                 // exactly 2, and the tile had reached 180. Stepping down 4 degrees from the
                 // snapped 180 gives 176, 172 and so on, down to 4 and then 0 after 45 frames,
-                // which this test catches. The stop window is only 0 to 1, and eulerAngles wraps:
-                // a step that goes below 0 reads as a value near 360 and fails the test. Any new
-                // step size must still land a value between 0 and 1 when counting down from 180. A
-                // step of 4 does this. A step of 7 would not: 180 - 7*25 = 5, and the next step
+                // which this test catches. The stop window is 0 to 1 and, as eulerAngles wraps,
+                // 359 to 360, where a step that goes just below 0 reads. Any new step size must
+                // still land a value in that window when counting down from 180. A step of 4 does
+                // this. A step of 7 would not: 180 - 7*25 = 5, and the next step
                 // wraps to 358.
-                if (transform.rotation.eulerAngles.y <= 1)
+                if (transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359)
                 {
                     // Snaps to 1 rather than 0, keeping y inside the stop window. On later frames
                     // this branch re-snaps and sets the flag again without any further turning. X

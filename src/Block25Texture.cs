@@ -1775,14 +1775,14 @@ public class Block25Texture : MonoBehaviour {
 				if (Placement.RotationComplete[24] == "true") {
 					// Turns back 4 degrees per frame: 180, 176, … 4, 0. That is 45 steps and one
 					// frame to snap, about 0.75 s at 60 frames per second.
-					if (this.transform.rotation.eulerAngles.y > 1) {
+					if (this.transform.rotation.eulerAngles.y > 1 && this.transform.rotation.eulerAngles.y < 359) {
 						this.transform.Rotate(Vector3.down, 4);
-					} else if (this.transform.rotation.eulerAngles.y <= 1) {
+					} else if (this.transform.rotation.eulerAngles.y <= 1 || this.transform.rotation.eulerAngles.y >= 359) {
 						// Y is snapped to 1 instead of being left to go below 0 because
 						// eulerAngles.y always reads in the range 0 to 360. A step that carried y
-						// below 0 would read back near 360, stay above 1, and the tile would keep
-						// turning. From the 180 snap, steps of 4 land exactly on 0 (180 − 4 × 45),
-						// which passes the y <= 1 test and is then set to 1.
+						// just below 0 reads back near 360, which the 359 bound also stops. From the
+						// 180 snap, steps of 4 land exactly on 0 (180 − 4 × 45), which passes the
+						// y <= 1 test and is then set to 1.
 						var QuaternionEulerY02 = 1;
 						var quaternion32 = this.transform.rotation;
 						var vector32 = quaternion32.eulerAngles;

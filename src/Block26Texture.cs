@@ -1205,13 +1205,13 @@ public class Block26Texture : MonoBehaviour {
 				// A cube turns back only when it is no longer clicked, two cubes are selected and
 				// its own flip had finished. A cube that was unclicked before reaching 180 stays
 				// at whatever angle it stopped.
-				if (transform.rotation.eulerAngles.y > 1)
+				if (transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359)
 				{
 					transform.Rotate(Vector3.down, 4);
 				}
 				else
 				{
-					if (transform.rotation.eulerAngles.y <= 1)
+					if (transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359)
 					{
 						var rotation = transform.rotation;
 						var angles = rotation.eulerAngles;

@@ -46,11 +46,11 @@ public class Block27Texture : UnityEngine.MonoBehaviour
             }
             else if (Placement.BlockClicked[26] == "false" && Placement.BlocksSelected == 2 && Placement.RotationComplete[26] == "true")
             {
-                // Stopping at 1 or below catches the 4-degree steps before they pass zero, where
-                // the angle would wrap to about 356 and never satisfy this test.
-                if (!(this.transform.rotation.eulerAngles.y <= 1))
+                // Stopping at 1 or below, or from 359 up, catches the 4-degree steps before they
+                // wrap to about 356, which would never satisfy this test.
+                if (!(this.transform.rotation.eulerAngles.y <= 1 || this.transform.rotation.eulerAngles.y >= 359))
                     this.transform.Rotate(UnityEngine.Vector3.down, 4f);
-                else if (!(this.transform.rotation.eulerAngles.y > 1))
+                else if (!(this.transform.rotation.eulerAngles.y > 1 && this.transform.rotation.eulerAngles.y < 359))
                 {
                     this.SetRotationY(1f);
                     Placement.ReverseComplete[26] = "true";

@@ -72,7 +72,7 @@ public class Block28Texture : MonoBehaviour
 			else if (Placement.BlockClicked[27] == "false" && Placement.BlocksSelected == 2 && Placement.RotationComplete[27] == "true")
 			{
 				#region Rotate block widdershins 180 degrees
-				if (transform.rotation.eulerAngles.y <= 1)
+				if (transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359)
 				{
 					Quaternion z = transform.rotation;
 					Vector3 w = z.eulerAngles;
@@ -81,7 +81,7 @@ public class Block28Texture : MonoBehaviour
 					transform.rotation = z;
 					Placement.ReverseComplete[27] = "true";
 				}
-				else if (transform.rotation.eulerAngles.y > 1)
+				else if (transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359)
 				{
 					transform.Rotate(Vector3.down, 4);
 				}

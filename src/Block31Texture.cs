@@ -83,12 +83,12 @@ public class Block31Texture : MonoBehaviour
 			else
 				if ((Placement.BlockClicked[30] == "false" && Placement.BlocksSelected == 2) && Placement.RotationComplete[30] == "true")
 				{
-					if (this.transform.rotation.eulerAngles.y > 1)
+					if (this.transform.rotation.eulerAngles.y > 1 && this.transform.rotation.eulerAngles.y < 359)
 					{
 						this.transform.Rotate(Vector3.down, 4);
 					}
 					else
-						if (this.transform.rotation.eulerAngles.y <= 1)
+						if (this.transform.rotation.eulerAngles.y <= 1 || this.transform.rotation.eulerAngles.y >= 359)
 						{
 							Quaternion rotation = this.transform.rotation;
 							Vector3 angles = rotation.eulerAngles;

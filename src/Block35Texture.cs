@@ -35,8 +35,8 @@ public class Block35Texture : MonoBehaviour {
                 }
             }
             else if (Placement.BlockClicked[34] == "false" && Placement.BlocksSelected == 2 && Placement.RotationComplete[34] == "true") {
-                if (!(transform.rotation.eulerAngles.y <= 1)) transform.Rotate(Vector3.down, 4f);
-                else if (!(transform.rotation.eulerAngles.y > 1)) {
+                if (!(transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359)) transform.Rotate(Vector3.down, 4f);
+                else if (!(transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359)) {
                     SetRotationY(1);
                     Placement.ReverseComplete[34] = "true";
                 }

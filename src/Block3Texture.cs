@@ -73,13 +73,13 @@ public class Block3Texture : MonoBehaviour
 			}
 			else if (Placement.BlockClicked[2] == "false" && Placement.BlocksSelected == 2 && Placement.RotationComplete[2] == "true")
 			{
-				// Stops at 1 rather than 0, since a step below 0 would read near 360 and keep
-				// turning.
-				if (!(transform.rotation.eulerAngles.y <= 1))
+				// Stops at 1 rather than 0. A step just below 0 reads near 360, so from 359 up it
+				// stops as well.
+				if (!(transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359))
 				{
 					transform.Rotate(Vector3.down, 4f);
 				}
-				else if (!(transform.rotation.eulerAngles.y > 1))
+				else if (!(transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359))
 				{
 					Quaternion rotation = transform.rotation;
 					Vector3 eulerAngles = rotation.eulerAngles;

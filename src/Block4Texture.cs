@@ -1231,12 +1231,12 @@ public class Block4Texture : MonoBehaviour {
 		if(Placement.BlocksSelected == 2 && Placement.RotationComplete[3] == "true"){
 		// The closed rest angle is 1 degree, not 0. Opening therefore starts from 1: after 36
 		// steps of 5 it reads 181, which the ">= 180" branch pins back to 180.
-		if(transform.rotation.eulerAngles.y > 1){
+		if(transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359){
 		// Each frame takes 4 degrees off while opening adds 5, so closing is slower. From the
 		// pinned 180, steps of 4 reach 0 after 45 calls (180 - 4 * 45 = 0). That lands inside the
 		// "at most 1" band below, and the block is pinned there on the following frame.
 		transform.Rotate(Vector3.down, 4);
-		}else if(transform.rotation.eulerAngles.y <= 1){
+		}else if(transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359){
 			// Rewriting the rest angle as exactly 1 removes any undershoot left by the last
 			// 4-degree step. It also keeps the next opening turn starting from the same place.
 			Vector3 angles = transform.rotation.eulerAngles;

@@ -1225,12 +1225,12 @@ public virtual void Update (){
 					if (Placement.RotationComplete[5] == "true"){
 					// The turn back stops at one degree, not zero. Euler angles read back in the
 					// range 0 to under 360, so a step that carried y just below zero would read as
-					// about 359, pass the > 1 test and keep turning. From 180 in whole steps of 4,
+					// about 359, which stops the turn as well. From 180 in whole steps of 4,
 					// the 45th step brings y to 0 (180 − 45 × 4). That passes the <= 1 test and is
 					// snapped up to 1 on the next frame.
-					if (transform.rotation.eulerAngles.y >1)
+					if (transform.rotation.eulerAngles.y >1 && transform.rotation.eulerAngles.y < 359)
 					 transform.Rotate(Vector3.down* 4);
-					else if (transform.rotation.eulerAngles.y <=1){
+					else if (transform.rotation.eulerAngles.y <=1 || transform.rotation.eulerAngles.y >= 359){
 						// Same copy, edit and write-back pattern as the forward snap, here pinning
 						// y to the one-degree rest angle.
 						var rot3 = transform.rotation;

@@ -41,7 +41,7 @@ public class Block7Texture : MonoBehaviour {
 					transform.rotation = e;
 					Placement.RotationComplete[6] = "true";
 				}
-			} else if (Placement.BlockClicked[6] == "false" && Placement.BlocksSelected == 2 && Placement.RotationComplete[6] == "true") if (!(transform.rotation.eulerAngles.y <= 1.0f)) transform.Rotate(Vector3.down, 4.0f); else if (!(transform.rotation.eulerAngles.y > 1.0f)) {
+			} else if (Placement.BlockClicked[6] == "false" && Placement.BlocksSelected == 2 && Placement.RotationComplete[6] == "true") if (!(transform.rotation.eulerAngles.y <= 1.0f || transform.rotation.eulerAngles.y >= 359.0f)) transform.Rotate(Vector3.down, 4.0f); else if (!(transform.rotation.eulerAngles.y > 1.0f && transform.rotation.eulerAngles.y < 359.0f)) {
 						var a = 1.0f;
 						var e = transform.rotation;
 						var eR = e.eulerAngles;

@@ -72,13 +72,13 @@ public class Block8Texture : MonoBehaviour
 			}
 			else if (Placement.BlockClicked[7] == "false" && Placement.BlocksSelected == 2 && Placement.RotationComplete[7] == "true")
 			{
-				// Steps of 4 from 180 land on 0, which passes the 1-degree check. A step size that
-				// overshoots wraps to about 359 and keeps turning.
-				if (!(transform.rotation.eulerAngles.y <= 1))
+				// Steps of 4 from 180 land on 0, which passes the 1-degree check, or just under 360
+				// after rounding, which passes the 359 check.
+				if (!(transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359))
 				{
 					transform.Rotate(Vector3.down, 4f);
 				}
-				else if (!(transform.rotation.eulerAngles.y > 1))
+				else if (!(transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359))
 				{
 					Quaternion value = transform.rotation;
 					Vector3 euler = value.eulerAngles;

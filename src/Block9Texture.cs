@@ -58,10 +58,10 @@ public class Block9Texture : MonoBehaviour
 							// Stopping at 1 rather than 0 matters, because 0 minus 4 wraps
 							// eulerAngles.y to 356, which is above 1 and would keep the tile
 							// turning.
-							if (!(transform.rotation.eulerAngles.y <= 1)) {
+							if (!(transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359)) {
 								transform.Rotate (Vector3.down, 4);
 							} else {
-								if (!(transform.rotation.eulerAngles.y > 1)) {
+								if (!(transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359)) {
 									Quaternion rotation = transform.rotation;
 									Vector3 angles = rotation.eulerAngles;
 									angles.y = 1;
