@@ -41,7 +41,7 @@ public class Block10Texture : MonoBehaviour
     {
         // Compared against Placement.Matching below. Because it is always true, that comparison
         // reads as "Matching is true".
-        bool by = true;
+        bool matchingState = true;
         // The texture lookup runs in Update rather than Start. Placement's arrays for slot 9 only
         // need to be filled by the first frame this tile updates.
         if (!this.CubeInstanced)
@@ -694,7 +694,7 @@ public class Block10Texture : MonoBehaviour
                 }
             }
         }
-        else if (Placement.Matching == by)
+        else if (Placement.Matching == matchingState)
         {
             // While matching, a clicked tile still turns face up, but the turn-back branch is
             // never taken. Only the shrink below can end the tile's time in this state.

@@ -46,7 +46,7 @@ public class Block11Texture : MonoBehaviour
     {
         // This is only used to compare Placement.Matching with true below, so the second branch is
         // simply the Matching == true case.
-        bool flag = true;
+        bool matchingState = true;
         // The texture is picked from slot 10 on the first Update only. Later changes to
         // BlockType[10] or BlockID[10] do not reach this tile.
         if (!this.CubeInstanced)
@@ -699,7 +699,7 @@ public class Block11Texture : MonoBehaviour
                 }
             }
         }
-        else if (Placement.Matching == flag)
+        else if (Placement.Matching == matchingState)
         {
             // Matching mode repeats the face-up turn unchanged. The removal check that follows is
             // a separate if, so a tile can still be turning and already shrinking in the same

@@ -23,7 +23,7 @@ public class Block18Texture : MonoBehaviour {
 	// Update is called once per frame
 	public virtual void Update (){
 		// This is always true; it is only compared against Placement.Matching below.
-		bool by = true;
+		bool matchingState = true;
 		// The texture is chosen only once, on the first Update after Start. It reads
 		// Placement.BlockType[17] and BlockID[17] at that moment, so both must already be filled
 		// in. Later changes to them are not picked up by this tile.
@@ -1221,10 +1221,10 @@ Placement.RotationComplete[17]=="true")){
 	}
 }
 
-		} else if (Placement.Matching==by){
+		} else if (Placement.Matching==matchingState){
 	
-	// by is always true, so this branch runs exactly when Placement.Matching is true. In this mode
-	// a clicked tile can still flip face up, but it never flips back.
+	// matchingState is always true, so this branch runs exactly when Placement.Matching is true.
+	// In this mode a clicked tile can still flip face up, but it never flips back.
 	if(Placement.BlockClicked[17]=="true"){
 	// This is the same flip-up as outside matching mode: 5 degrees per frame, then a snap to 180
 	// that marks RotationComplete.

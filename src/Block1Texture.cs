@@ -33,9 +33,9 @@ public class Block1Texture : MonoBehaviour
     /// </summary>
     void Update()
     {
-        // This is always true, so the Matching == flag2 test below is simply the else case of
-        // !Placement.Matching.
-        bool flag2 = true;
+        // This is always true, so the Matching == matchingState test below is simply the else case
+        // of !Placement.Matching.
+        bool matchingState = true;
         // This runs on the first Update only. Whatever BlockType[0] and BlockID[0] hold on that
         // frame picks the face for the tile's whole life. Later changes to either value are not
         // seen by this component.
@@ -1283,7 +1283,7 @@ public class Block1Texture : MonoBehaviour
                 }
             }
         }
-        else if (Placement.Matching == flag2)
+        else if (Placement.Matching == matchingState)
         {
             // This repeats the opening step from the non-matching branch. A tile that is still
             // mid-turn when Matching becomes true therefore keeps turning to 180 instead of

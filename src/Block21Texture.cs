@@ -19,7 +19,7 @@ CubeInstanced = false;
 /// long each step takes therefore depends on the frame rate.
 /// </summary>
 public virtual void Update (){
-bool by = true;
+bool matchingState = true;
 // The face texture is chosen once, on the first Update, and never again. Placement must have
 // filled BlockType[20] and BlockID[20] before then. Whatever they hold on that frame decides the
 // face for the card's whole life.
@@ -2297,9 +2297,9 @@ CubeInstanced = true;
 // Logs "1" to the console once per card, on the frame the texture step runs.
 print( "1" );
 }
-// by is never changed, so this is a test for Placement.Matching being true. This side handles
-// turning up and removal. The other side handles turning up and turning back.
-if ((Placement.Matching == by))
+// matchingState is never changed, so this is a test for Placement.Matching being true. This side
+// handles turning up and removal. The other side handles turning up and turning back.
+if ((Placement.Matching == matchingState))
 {
 // BlockClicked[20] is compared with the strings "true" and "false" exactly. Any other value,
 // including null, makes the card neither turn up nor, on the other side, turn back.

@@ -19,9 +19,9 @@ public class Block26Texture : MonoBehaviour {
 
 	
 	public virtual void Update () {
-		// by is always true, so the later else-if is taken exactly when Placement.Matching is
-		// true.
-		var by = true;
+		// matchingState is always true, so the later else-if is taken exactly when
+		// Placement.Matching is true.
+		var matchingState = true;
 		// The texture is chosen once, in the first Update rather than in Start. This way
 		// Placement's arrays are read only after Start has run on the objects present when the
 		// scene loads.
@@ -1227,7 +1227,7 @@ public class Block26Texture : MonoBehaviour {
 				}
 			}
 		}
-		else if (Placement.Matching == by)
+		else if (Placement.Matching == matchingState)
 		{
 			// While Matching is set, a clicked cube can still turn face up but never turns back.
 			if (Placement.BlockClicked[25] == "true")

@@ -18,7 +18,7 @@ public class Block27Texture : UnityEngine.MonoBehaviour
     
     public virtual void Update()
     {
-        bool flag = true;
+        bool matchingState = true;
         // Runs once, on the first Update. A kind other than "P" or "N" loads nothing but still
         // counts as done.
         if (!this.CubeInstanced)
@@ -57,7 +57,7 @@ public class Block27Texture : UnityEngine.MonoBehaviour
                 }
             }
         }
-        else if (Placement.Matching == flag)
+        else if (Placement.Matching == matchingState)
         {
             if (Placement.BlockClicked[26] == "true")
             {

@@ -53,7 +53,7 @@ public class Block30Texture : MonoBehaviour
       {
             // This is always true; it is only used as the value Matching is compared against
             // below.
-            bool by = true;
+            bool matchingState = true;
 
             // The texture is chosen on the first Update after Start rather than in Start, and only
             // once per Start because of the flag set at the end of this block.
@@ -1227,8 +1227,8 @@ public class Block30Texture : MonoBehaviour
             }
 
 
-            // by is always true, so the two branches test Matching for false and for true, and
-            // exactly one of them runs each frame. While Matching is false, a face-up tile can be
+            // matchingState is always true, so the two branches test Matching for false and for true,
+            // and exactly one of them runs each frame. While Matching is false, a face-up tile can be
             // turned back but never removed. While it is true, a tile can be removed but never
             // turned back. The face-up turn runs in both branches, so a click always finishes
             // turning the tile up whatever Matching is.
@@ -1306,7 +1306,7 @@ public class Block30Texture : MonoBehaviour
                               Placement.ReverseComplete[29] = "true";
                         }
                   }
-            }else if (Placement.Matching == by){
+            }else if (Placement.Matching == matchingState){
                   // Player Rotating
                   if(Placement.BlockClicked[29] == "true"){
                         // This is the same face-up turn as in the non-matching branch, with the

@@ -46,10 +46,10 @@ public class Block32Texture : MonoBehaviour
 	/// </summary>
 	void  Update ()
 	{
-		// by is always true, so the else-if on Placement.Matching below runs whenever Matching is
-		// true. Together the two branches cover every state of the flag.
-		bool by;
-		by = true;
+		// matchingState is always true, so the else-if on Placement.Matching below runs whenever
+		// Matching is true. Together the two branches cover every state of the flag.
+		bool matchingState;
+		matchingState = true;
 		if (!CubeInstanced){
 			// Every Placement array in this script is read or written at index 31, which is this
 			// tile's slot. A copy of this script for another tile must change every index
@@ -1839,7 +1839,7 @@ public class Block32Texture : MonoBehaviour
 				}
 			}
 		}
-		else if (Placement.Matching == by){
+		else if (Placement.Matching == matchingState){
 			// The flip runs here too, so a tile clicked during matching still turns face up. This
 			// branch has no turn-back, so it stays face up while Matching is true.
 			if (Placement.BlockClicked[31] == "true"){

@@ -37,7 +37,7 @@ public class Block34Texture : MonoBehaviour
 	public virtual void  Update()
 	{
 		// Always true, so the second mode runs exactly when Placement.Matching is true.
-		bool By = true;
+		bool matchingState = true;
 		// One-time face setup. The flag below is set whether or not any texture was found, so an
 		// unknown type or ID is never tried again on later frames.
 		if(CubeInstanced == false){
@@ -1246,7 +1246,7 @@ public class Block34Texture : MonoBehaviour
 			
 			
 		}
-		else if(Placement.Matching ==By){
+		else if(Placement.Matching ==matchingState){
 			// Matching mode keeps the flip-up but has no turn-back, so a tile turned up here stays
 			// face up until it is removed.
 			if(Placement.BlockClicked[33] == "true"){

@@ -33,7 +33,7 @@ public class Block4Texture : MonoBehaviour {
 	/// </summary>
 	public virtual void  Update (){
 		// Always true. It is compared against Placement.Matching below.
-		bool by = true;
+		bool matchingState = true;
 		// The texture is chosen on the first Update and not in Start. For objects active when the
 		// scene loads, Unity runs every Start before any Update, so Placement's Start has already
 		// run by the time these arrays are read here. A block created later reads whatever
@@ -1256,7 +1256,7 @@ public class Block4Texture : MonoBehaviour {
 		}
 		}
 		
-		}else if(Placement.Matching == by){
+		}else if(Placement.Matching == matchingState){
 		// In matching mode the opening turn matches the non-matching branch exactly, but there is
 		// no flip-back path. A block opened here only closes again through the non-matching branch
 		// once Matching is false.

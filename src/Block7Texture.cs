@@ -17,7 +17,7 @@ public class Block7Texture : MonoBehaviour {
 	}
 
 	public virtual void Update() {
-		var by = true;
+		var matchingState = true;
 		if (!CubeInstanced) {
 			string folder = null;
 			if (Placement.BlockType[6] == "P") folder = "Players/"; else if (Placement.BlockType[6] == "N") folder = "Names/";
@@ -50,7 +50,7 @@ public class Block7Texture : MonoBehaviour {
 						transform.rotation = e;
 						Placement.ReverseComplete[6] = "true";
 					}
-		} else if (Placement.Matching == by) {
+		} else if (Placement.Matching == matchingState) {
 			if (Placement.BlockClicked[6] == "true") if (!(transform.rotation.eulerAngles.y >= 180.0f)) transform.Rotate(Vector3.up, 5.0f); else if (!(transform.rotation.eulerAngles.y < 180.0f)) {
 						var a = 180.0f;
 						var e = transform.rotation;

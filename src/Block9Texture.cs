@@ -20,8 +20,8 @@ public class Block9Texture : MonoBehaviour
 
 	public virtual void Update ()
 	{
-		bool by;
-		by = true;
+		bool matchingState;
+		matchingState = true;
 		if (!CubeInstanced) {
 			if (Placement.BlockType [8] == "P") {
 				LoadTexture ("Players/");
@@ -75,7 +75,7 @@ public class Block9Texture : MonoBehaviour
 				}
 			}
 		} else {
-			if (Placement.Matching == by) {
+			if (Placement.Matching == matchingState) {
 				if (Placement.BlockClicked [8] == "true") {
 					if (!(transform.rotation.eulerAngles.y >= 180)) {
 						transform.Rotate (Vector3.up, 5);
