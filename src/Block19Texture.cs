@@ -2337,23 +2337,23 @@ public class Block19Texture : MonoBehaviour
                 }
                 else if (transform.rotation.eulerAngles.y >= 180)
                 {
-                    Quaternion dick;
-                    Vector3 bitch;
+                    Quaternion rotation;
+                    Vector3 angles;
 
                     // transform.rotation and its eulerAngles both return copies. The angle is
                     // changed on the copy, turned back into a quaternion, and only then written to
                     // the transform. Editing the copies alone would leave the tile as it was.
-                    dick = transform.rotation;
-                    bitch = dick.eulerAngles;
+                    rotation = transform.rotation;
+                    angles = rotation.eulerAngles;
                     // Forces y to exactly 180. This removes the overshoot from the last 5-degree
                     // step, for example 181 when the turn started at 1.
-                    bitch.y = 180;
+                    angles.y = 180;
                     // Assigning eulerAngles rebuilds the whole quaternion from all three angles.
                     // The x and z just read back are kept, and only y is forced.
-                    dick.eulerAngles = bitch;
+                    rotation.eulerAngles = angles;
                     // This write applies the snap. After it, y reads 180, so the turn-up branch
                     // above stops running while the tile stays clicked.
-                    transform.rotation = dick;
+                    transform.rotation = rotation;
                     // Written on every frame that the tile stays clicked and face-up, not just
                     // once. The flip-back branch below needs this flag, so a tile that never
                     // reached 180 is never turned back, even after two tiles are selected.
@@ -2378,19 +2378,19 @@ public class Block19Texture : MonoBehaviour
                 }
                 else if (backAngle <= 2)
                 {
-                    Quaternion dick;
-                    Vector3 bitch;
+                    Quaternion rotation;
+                    Vector3 angles;
 
                     // Same copy-edit-write-back sequence as the turn up. Here y is forced to the
                     // resting angle, with x and z kept as read.
-                    dick = transform.rotation;
-                    bitch = dick.eulerAngles;
+                    rotation = transform.rotation;
+                    angles = rotation.eulerAngles;
                     // The tile rests at 1 rather than 0. That fails the > 2 test above, so once
                     // snapped the turn stops. It is also the start value for the next turn up,
                     // which from 1 reaches 181 after 36 steps of 5.
-                    bitch.y = 1;
-                    dick.eulerAngles = bitch;
-                    transform.rotation = dick;
+                    angles.y = 1;
+                    rotation.eulerAngles = angles;
+                    transform.rotation = rotation;
                     // Like RotationComplete, this is written on every frame while the conditions
                     // hold. This script never clears it or RotationComplete.
                     Placement.ReverseComplete[18] = "true";
@@ -2412,14 +2412,14 @@ public class Block19Texture : MonoBehaviour
                 }
                 else if (transform.rotation.eulerAngles.y >= 180)
                 {
-                    Quaternion dick;
-                    Vector3 bitch;
+                    Quaternion rotation;
+                    Vector3 angles;
 
-                    dick = transform.rotation;
-                    bitch = dick.eulerAngles;
-                    bitch.y = 180;
-                    dick.eulerAngles = bitch;
-                    transform.rotation = dick;
+                    rotation = transform.rotation;
+                    angles = rotation.eulerAngles;
+                    angles.y = 180;
+                    rotation.eulerAngles = angles;
+                    transform.rotation = rotation;
                     // Set here as well as in the non-matching branch. If Matching later goes
                     // false, a tile turned up during matching still meets the RotationComplete
                     // condition for flipping back.
