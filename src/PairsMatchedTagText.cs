@@ -16,14 +16,12 @@ public class PairsMatchedTagText : MonoBehaviour
         guiText.text = " PAIRS MATCHED  :  " + Placement.PairsMatched + " / 18 ";
         // Font scales with screen width, e.g. 1000 px wide gives size 40.
         guiText.fontSize = Screen.width / 25;
-        int temp = -Screen.width / 3;
         Vector2 pixelOffsetTemp = guiText.pixelOffset;
-        pixelOffsetTemp.x = temp;
+        pixelOffsetTemp.x = -Screen.width / 3;
         guiText.pixelOffset = pixelOffsetTemp;
 
-        float temp1 = Screen.height / 2.75f;
         Vector2 pixelOffsetTemp1 = guiText.pixelOffset;
-        pixelOffsetTemp1.y = temp1;
+        pixelOffsetTemp1.y = Screen.height / 2.75f;
         guiText.pixelOffset = pixelOffsetTemp1;
     }
 }

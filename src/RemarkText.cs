@@ -13,20 +13,12 @@ public class RemarkText : MonoBehaviour
 	public virtual void Update()
 	{
 		guiText.fontSize = Screen.width / 15;
-		int num = Screen.width / 5;
 		Vector2 pixelOffset = guiText.pixelOffset;
-		
-		pixelOffset.x = num;
-		Vector2 vector;
-		
-		guiText.pixelOffset = vector = pixelOffset;
-		int num3 = Screen.height / 18;
+		pixelOffset.x = Screen.width / 5;
+		guiText.pixelOffset = pixelOffset;
 		Vector2 pixelOffset2 = guiText.pixelOffset;
-		
-		pixelOffset2.y = num3;
-		Vector2 vector2;
-		
-		guiText.pixelOffset = vector2 = pixelOffset2;
+		pixelOffset2.y = Screen.height / 18;
+		guiText.pixelOffset = pixelOffset2;
 		// For the first two seconds in the scene the text is left unchanged.
 		if (!(LevelWonSceneUI.TimeAfterEnteringScene < 2f))
 		{

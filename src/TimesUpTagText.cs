@@ -14,25 +14,15 @@ public class TimesUpTagText : MonoBehaviour
 	public virtual void Update()
 	{
 		// Rebuilt each frame from the level number, for example "YOU REACHED  3  LEVELS".
-		guiText.text = RuntimeServices.op_Addition(RuntimeServices.op_Addition("YOU REACHED  ", (object)Placement.LevelNumber), "  LEVELS");
+		guiText.text = RuntimeServices.op_Addition(RuntimeServices.op_Addition("YOU REACHED  ", Placement.LevelNumber), "  LEVELS");
 		// At 1024x768: font 51, x = 0 and y ≈ 139.6.
 		guiText.fontSize = Screen.width / 20;
-		int num = 0;
 		Vector2 pixelOffset = guiText.pixelOffset;
-		float num2;
-		
-		pixelOffset.x = num2 = num;
-		Vector2 vector;
-		
-		guiText.pixelOffset = vector = pixelOffset;
-		float num3 = Screen.height / 5.5f;
+		pixelOffset.x = 0;
+		guiText.pixelOffset = pixelOffset;
 		Vector2 pixelOffset2 = guiText.pixelOffset;
-		float num4;
-		
-		pixelOffset2.y = num4 = num3;
-		Vector2 vector2;
-		
-		guiText.pixelOffset = vector2 = pixelOffset2;
+		pixelOffset2.y = Screen.height / 5.5f;
+		guiText.pixelOffset = pixelOffset2;
 	}
 	
 	public virtual void Main()
