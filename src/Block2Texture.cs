@@ -32,7 +32,7 @@ public class Block2Texture : MonoBehaviour
 
 	private void ApplyTexture(string folder)
 	{
-		string id = (string)Placement.BlockID[1];
+		string id = Placement.BlockID[1];
 		// An unknown id leaves the current material texture unchanged.
 		if (IsTextureIndex(id))
 		{
@@ -45,30 +45,30 @@ public class Block2Texture : MonoBehaviour
 		bool matchingExpected = true;
 		if (!this.CubeInstanced)
 		{
-			if ((string)Placement.BlockType[1] == "P")
+			if (Placement.BlockType[1] == "P")
 			{
 				this.ApplyTexture("Players");
 			}
-			else if ((string)Placement.BlockType[1] == "N")
+			else if (Placement.BlockType[1] == "N")
 			{
 				this.ApplyTexture("Names");
 			}
 			// Set even when the type is neither "P" nor "N", so texture loading is tried only
 			// once.
 			this.CubeInstanced = true;
-			print((object)"1");
+			print("1");
 		}
 		if (!Placement.Matching)
 		{
-			if ((string)Placement.BlockClicked[1] == "true")
+			if (Placement.BlockClicked[1] == "true")
 			{
 				// Turns 5 degrees per frame until yaw reaches 180, then snaps to exactly 180 so
 				// overshoot never persists.
-				if (!(this.transform.rotation.eulerAngles.y >= (float)180))
+				if (!(this.transform.rotation.eulerAngles.y >= 180))
 				{
-					this.transform.Rotate(new UnityEngine.Vector3((float)0, (float)1, (float)0), (float)5);
+					this.transform.Rotate(new UnityEngine.Vector3(0, 1, 0), 5);
 				}
-				else if (!(this.transform.rotation.eulerAngles.y < (float)180))
+				else if (!(this.transform.rotation.eulerAngles.y < 180))
 				{
 					int targetAngle;
 					Quaternion rotation;
@@ -86,13 +86,13 @@ public class Block2Texture : MonoBehaviour
 			{
 				// Flips back only once two cards are selected and this card finished its forward
 				// turn.
-				if (((string)Placement.BlockClicked[1] == "false" && (int)Placement.BlocksSelected == 2) && (string)Placement.RotationComplete[1] == "true")
+				if ((Placement.BlockClicked[1] == "false" && Placement.BlocksSelected == 2) && Placement.RotationComplete[1] == "true")
 				{
-					if (!(this.transform.rotation.eulerAngles.y <= (float)1 || this.transform.rotation.eulerAngles.y >= (float)359))
+					if (!(this.transform.rotation.eulerAngles.y <= 1 || this.transform.rotation.eulerAngles.y >= 359))
 					{
-						this.transform.Rotate(new UnityEngine.Vector3((float)0, (float)-1, (float)0), (float)4);
+						this.transform.Rotate(new UnityEngine.Vector3(0, -1, 0), 4);
 					}
-					else if (!(this.transform.rotation.eulerAngles.y > (float)1 && this.transform.rotation.eulerAngles.y < (float)359))
+					else if (!(this.transform.rotation.eulerAngles.y > 1 && this.transform.rotation.eulerAngles.y < 359))
 					{
 						int targetAngle;
 						Quaternion rotation;
@@ -114,13 +114,13 @@ public class Block2Texture : MonoBehaviour
 		{
 			if (Placement.Matching == matchingExpected)
 			{
-				if ((string)Placement.BlockClicked[1] == "true")
+				if (Placement.BlockClicked[1] == "true")
 				{
-					if (!(this.transform.rotation.eulerAngles.y >= (float)180))
+					if (!(this.transform.rotation.eulerAngles.y >= 180))
 					{
-						this.transform.Rotate(new UnityEngine.Vector3((float)0, (float)1, (float)0), (float)5);
+						this.transform.Rotate(new UnityEngine.Vector3(0, 1, 0), 5);
 					}
-					else if (!(this.transform.rotation.eulerAngles.y < (float)180))
+					else if (!(this.transform.rotation.eulerAngles.y < 180))
 					{
 						int targetAngle;
 						Quaternion rotation;
@@ -134,15 +134,15 @@ public class Block2Texture : MonoBehaviour
 						Placement.RotationComplete[1] = "true";
 					}
 				}
-				if ((string)Placement.RemoveBlock[1] == "true")
+				if (Placement.RemoveBlock[1] == "true")
 				{
 					// Each frame removes 0.05 from x, so a card of scale 1 needs 17 frames before
 					// x drops below 0.2.
-					if (!(this.transform.localScale.x < (float)0.2))
+					if (!(this.transform.localScale.x < 0.2f))
 					{
-						this.transform.localScale = this.transform.localScale - new UnityEngine.Vector3((float)0.05, (float)0.05, (float)0.03);
+						this.transform.localScale = this.transform.localScale - new UnityEngine.Vector3(0.05f, 0.05f, 0.03f);
 					}
-					else if (!(this.transform.localScale.x >= (float)0.2))
+					else if (!(this.transform.localScale.x >= 0.2f))
 					{
 						Placement.RemoveBlockComplete[1] = "true";
 						UnityEngine.Object.Destroy(this.gameObject);
