@@ -651,20 +651,18 @@ public class Block11Texture : MonoBehaviour
                 {
                     // Transform.Rotate defaults to Space.Self, so the tile turns 5° per frame
                     // about its own up axis.
-                    this.transform.Rotate(Vector3.up, (float) 5);
+                    this.transform.Rotate(Vector3.up, 5);
                 }
                 else if (!(this.transform.rotation.eulerAngles.y < 180))
                 {
                     // Quaternion and Vector3 are value types, so y cannot be set in place on
                     // transform.rotation. It is set on local copies and the whole rotation is
-                    // written back, and x and z keep their current values. num2, vector2 and
-                    // quaternion2 only hold the results of the chained assignments.
-                    int num = 180;
+                    // written back, and x and z keep their current values.
                     Quaternion rotation = this.transform.rotation;
                     Vector3 eulerAngles = rotation.eulerAngles;
-                    float num2 = (float) (eulerAngles.y = (float) num);
-                    Vector3 vector2 = (rotation.eulerAngles = eulerAngles);
-                    Quaternion quaternion2 = (this.transform.rotation = rotation);
+                    eulerAngles.y = 180;
+                    rotation.eulerAngles = eulerAngles;
+                    this.transform.rotation = rotation;
                     // This branch repeats every frame while the tile stays clicked and face up.
                     // Both the snap and the flag are idempotent, so repeating them changes
                     // nothing. Placement reads this flag to know the face-up turn has ended.
@@ -681,7 +679,7 @@ public class Block11Texture : MonoBehaviour
                 {
                     // Rotating about Vector3.down turns the other way at 4° per frame, so from 180
                     // the turn back takes about 45 frames.
-                    this.transform.Rotate(Vector3.down, (float) 4);
+                    this.transform.Rotate(Vector3.down, 4);
                 }
                 else if (!(this.transform.rotation.eulerAngles.y > 1 && this.transform.rotation.eulerAngles.y < 359))
                 {
@@ -689,12 +687,11 @@ public class Block11Texture : MonoBehaviour
                     // and z are kept as in the face-up snap. ReverseComplete is set again on every
                     // frame the tile rests here while the condition holds. Nothing in this class
                     // clears it or RotationComplete.
-                    int num3 = 1;
-                    Quaternion quaternion3 = this.transform.rotation;
-                    Vector3 vector3 = quaternion3.eulerAngles;
-                    float num4 = (float) (vector3.y = (float) num3);
-                    Vector3 vector4 = (quaternion3.eulerAngles = vector3);
-                    Quaternion quaternion4 = (this.transform.rotation = quaternion3);
+                    Quaternion rotation = this.transform.rotation;
+                    Vector3 eulerAngles = rotation.eulerAngles;
+                    eulerAngles.y = 1;
+                    rotation.eulerAngles = eulerAngles;
+                    this.transform.rotation = rotation;
                     Placement.ReverseComplete[10] = "true";
                 }
             }
@@ -708,18 +705,17 @@ public class Block11Texture : MonoBehaviour
             {
                 if (!(this.transform.rotation.eulerAngles.y >= 180))
                 {
-                    this.transform.Rotate(Vector3.up, (float) 5);
+                    this.transform.Rotate(Vector3.up, 5);
                 }
                 else if (!(this.transform.rotation.eulerAngles.y < 180))
                 {
                     // This is the same snap to 180° on local copies as in the non-matching branch,
                     // keeping x and z.
-                    int num5 = 180;
-                    Quaternion quaternion5 = this.transform.rotation;
-                    Vector3 vector5 = quaternion5.eulerAngles;
-                    float num6 = (float) (vector5.y = (float) num5);
-                    Vector3 vector6 = (quaternion5.eulerAngles = vector5);
-                    Quaternion quaternion6 = (this.transform.rotation = quaternion5);
+                    Quaternion rotation = this.transform.rotation;
+                    Vector3 eulerAngles = rotation.eulerAngles;
+                    eulerAngles.y = 180;
+                    rotation.eulerAngles = eulerAngles;
+                    this.transform.rotation = rotation;
                     // This is the same flag the non-matching face-up turn sets, so Placement sees
                     // the turn end in either mode.
                     Placement.RotationComplete[10] = "true";
