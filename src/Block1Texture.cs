@@ -1215,11 +1215,10 @@ public class Block1Texture : MonoBehaviour
                     // The step is per frame and not scaled by Time.deltaTime, so the opening time
                     // depends on frame rate. From 1 it takes 36 frames to pass 180, about 0.6 s at
                     // 60 fps.
-                    base.transform.Rotate(Vector3.up, (float) 5);
+                    base.transform.Rotate(Vector3.up, 5);
                 }
                 else if (base.transform.rotation.eulerAngles.y >= 180)
                 {
-                    int num2 = 180;
                     // Transform.rotation and Quaternion.eulerAngles both return struct copies.
                     // That is why the angle is changed on local copies and the rotation is then
                     // assigned back to the transform. Writing eulerAngles.y straight through the
@@ -1229,7 +1228,7 @@ public class Block1Texture : MonoBehaviour
                     Vector3 eulerAngles = rotation.eulerAngles;
                     // Only y is replaced; x and z keep the values the conversion from the
                     // quaternion produced.
-                    eulerAngles.y = num2;
+                    eulerAngles.y = 180;
                     // Assigning eulerAngles rebuilds the whole quaternion from the three angles.
                     // That is why the copy has to be assigned back to the transform on the next
                     // line.
@@ -1257,7 +1256,7 @@ public class Block1Texture : MonoBehaviour
                         // This turns 4 degrees per frame, slower than the 5-degree opening, and
                         // likewise not scaled by Time.deltaTime. It takes 45 frames from 180 down
                         // to 0, about 0.75 s at 60 fps.
-                        base.transform.Rotate(Vector3.down, (float) 4);
+                        base.transform.Rotate(Vector3.down, 4);
                     }
                     else if (Mathf.Abs(Mathf.DeltaAngle(0f, base.transform.rotation.eulerAngles.y)) <= 1)
                     {
@@ -1267,14 +1266,13 @@ public class Block1Texture : MonoBehaviour
                         // divisor of the 180 start so the last step lands exactly on 0. If a step
                         // went below 0, eulerAngles would read it back near 360, but its distance
                         // from 0 through DeltaAngle is just above 0, so it also lands here.
-                        int num3 = 1;
-                        Quaternion rotation2 = base.transform.rotation;
+                        Quaternion rotation = base.transform.rotation;
                         // This uses the same copy-and-assign pattern as the opening clamp, because
                         // both properties return struct copies; only y changes, here to 1.
-                        Vector3 vector2 = rotation2.eulerAngles;
-                        vector2.y = num3;
-                        rotation2.eulerAngles = vector2;
-                        base.transform.rotation = rotation2;
+                        Vector3 eulerAngles = rotation.eulerAngles;
+                        eulerAngles.y = 1;
+                        rotation.eulerAngles = eulerAngles;
+                        base.transform.rotation = rotation;
                         // At rest y reads 1, which keeps satisfying the <= 1 test. So while both
                         // outer conditions hold, the snap repeats and this flag is written "true"
                         // every frame, not only on the frame the tile closes.
@@ -1294,18 +1292,17 @@ public class Block1Texture : MonoBehaviour
                 // frames reach 181, which is then clamped to 180.
                 if (base.transform.rotation.eulerAngles.y < 180)
                 {
-                    base.transform.Rotate(Vector3.up, (float) 5);
+                    base.transform.Rotate(Vector3.up, 5);
                 }
                 else if (base.transform.rotation.eulerAngles.y >= 180)
                 {
                     // This clamps the overshoot to exactly 180 and reports RotationComplete[0],
                     // using the same copy-and-assign pattern as the non-matching branch.
-                    int num4 = 180;
-                    Quaternion quaternion3 = base.transform.rotation;
-                    Vector3 vector3 = quaternion3.eulerAngles;
-                    vector3.y = num4;
-                    quaternion3.eulerAngles = vector3;
-                    base.transform.rotation = quaternion3;
+                    Quaternion rotation = base.transform.rotation;
+                    Vector3 eulerAngles = rotation.eulerAngles;
+                    eulerAngles.y = 180;
+                    rotation.eulerAngles = eulerAngles;
+                    base.transform.rotation = rotation;
                     Placement.RotationComplete[0] = "true";
                 }
             }
