@@ -1757,12 +1757,11 @@ public class Block25Texture : MonoBehaviour {
 			// Quaternion and Vector3 are structs, so editing eulerAngles changes only local
 			// copies. The assignment to transform.rotation is what applies the snap. It removes
 			// the overshoot of the last 5-degree step, e.g. 176 + 5 = 181 is set back to 180.
-			var QuaternionEulerY01 = 180;
-			var quaternion31 = this.transform.rotation;
-			var vector31 = quaternion31.eulerAngles;
-			vector31.y = QuaternionEulerY01;
-			quaternion31.eulerAngles = vector31;
-			this.transform.rotation = quaternion31;
+			var rotation = this.transform.rotation;
+			var angles = rotation.eulerAngles;
+			angles.y = 180;
+			rotation.eulerAngles = angles;
+			this.transform.rotation = rotation;
 			// Written again on every frame the tile is held at 180, not only once.
 			Placement.RotationComplete[24] = "true";
 			}
@@ -1783,12 +1782,11 @@ public class Block25Texture : MonoBehaviour {
 						// just below 0 reads back near 360, which the 359 bound also stops. From the
 						// 180 snap, steps of 4 land exactly on 0 (180 − 4 × 45), which passes the
 						// y <= 1 test and is then set to 1.
-						var QuaternionEulerY02 = 1;
-						var quaternion32 = this.transform.rotation;
-						var vector32 = quaternion32.eulerAngles;
-						vector32.y = QuaternionEulerY02;
-						quaternion32.eulerAngles = vector32;
-						this.transform.rotation = quaternion32;
+						var rotation = this.transform.rotation;
+						var angles = rotation.eulerAngles;
+						angles.y = 1;
+						rotation.eulerAngles = angles;
+						this.transform.rotation = rotation;
 						// Likewise written again on every frame the tile rests at 1.
 						Placement.ReverseComplete[24] = "true";
 					}
@@ -1802,12 +1800,11 @@ public class Block25Texture : MonoBehaviour {
 			if (this.transform.rotation.eulerAngles.y < 180) {
 			this.transform.Rotate(Vector3.up, 5);
 			} else if (this.transform.rotation.eulerAngles.y >= 180) {
-			var QuaternionEulerY = 180;
-			var quaternion = this.transform.rotation;
-			var vector = quaternion.eulerAngles;
-			vector.y = QuaternionEulerY;
-			quaternion.eulerAngles = vector;
-			this.transform.rotation = quaternion;
+			var rotation = this.transform.rotation;
+			var angles = rotation.eulerAngles;
+			angles.y = 180;
+			rotation.eulerAngles = angles;
+			this.transform.rotation = rotation;
 			Placement.RotationComplete[24] = "true";
 			}
 		}
