@@ -652,12 +652,11 @@ public class Block10Texture : MonoBehaviour
                 {
                     // Snaps y to exactly 180 after the last 5 degree step overshoots, for example
                     // 181 when starting from 1. The x and z angles are kept as read.
-                    int a = 180;
-                    Quaternion s = transform.rotation;
-                    Vector3 x = s.eulerAngles;
-                    x.y = a;
-                    s.eulerAngles = x;
-                    transform.rotation = s;
+                    Quaternion rotation = transform.rotation;
+                    Vector3 angles = rotation.eulerAngles;
+                    angles.y = 180;
+                    rotation.eulerAngles = angles;
+                    transform.rotation = rotation;
                     // Written again on every frame that the tile rests face up with
                     // BlockClicked[9] still "true". This class never sets it back to "false".
                     Placement.RotationComplete[9] = "true";
@@ -681,12 +680,11 @@ public class Block10Texture : MonoBehaviour
                     // The tile rests at 1 degree, not 0, which keeps it inside the "y <= 1" window
                     // checked above. The next face-up turn then starts from 1: 1 + 5 * 36 = 181,
                     // snapped to 180.
-                    int y = 1;
-                    Quaternion ab = transform.rotation;
-                    Vector3 ac = ab.eulerAngles;
-                    ac.y = y;
-                    ab.eulerAngles = ac;
-                    transform.rotation = ab;
+                    Quaternion rotation = transform.rotation;
+                    Vector3 angles = rotation.eulerAngles;
+                    angles.y = 1;
+                    rotation.eulerAngles = angles;
+                    transform.rotation = rotation;
                     // Written on every frame that the tile rests face down while the three
                     // conditions above hold. The rotation is also reset to 1 degree on each of
                     // those frames. This class never clears the flag.
@@ -706,12 +704,11 @@ public class Block10Texture : MonoBehaviour
                 }
                 else if (!(transform.rotation.eulerAngles.y < 180))
                 {
-                    int ad = 180;
-                    Quaternion ae = transform.rotation;
-                    Vector3 af = ae.eulerAngles;
-                    af.y = ad;
-                    ae.eulerAngles = af;
-                    transform.rotation = ae;
+                    Quaternion rotation = transform.rotation;
+                    Vector3 angles = rotation.eulerAngles;
+                    angles.y = 180;
+                    rotation.eulerAngles = angles;
+                    transform.rotation = rotation;
                     Placement.RotationComplete[9] = "true";
                 }
             }

@@ -1753,16 +1753,15 @@ public class Block12Texture : MonoBehaviour  {
 					transform.Rotate(Vector3.up, 5);
 				}
 				else if(transform.rotation.eulerAngles.y >= 180) {
-					var a = 180;
 					// Quaternion and Vector3 are structs, so transform.rotation and eulerAngles
 					// hand back copies. The edited angles only take effect because the whole
-					// rotation is written back to the transform at the end. Setting e.y alone
-					// would change nothing on screen.
-					var q = transform.rotation;
-					var e = q.eulerAngles;
-					e.y = a;
-					q.eulerAngles = e;
-					transform.rotation = q;
+					// rotation is written back to the transform at the end. Setting angles.y
+					// alone would change nothing on screen.
+					var rotation = transform.rotation;
+					var angles = rotation.eulerAngles;
+					angles.y = 180;
+					rotation.eulerAngles = angles;
+					transform.rotation = rotation;
 					// While the cube stays clicked and open, this snap and the flag write run
 					// again on every frame. This script only ever sets RotationComplete to "true"
 					// and never back to "false".
@@ -1780,12 +1779,11 @@ public class Block12Texture : MonoBehaviour  {
 					// Closing rests at 1 degree, not 0, which keeps the angle read back clear of
 					// the 0/360 wrap. There a value such as 359.9 would fail the y < 180 test on
 					// the next open, and the cube would snap straight to 180 without turning.
-					var p = 1;
-					var o = transform.rotation;
-					var f = o.eulerAngles;
-					f.y = p;
-					o.eulerAngles = f;
-					transform.rotation = o;
+					var rotation = transform.rotation;
+					var angles = rotation.eulerAngles;
+					angles.y = 1;
+					rotation.eulerAngles = angles;
+					transform.rotation = rotation;
 					// While the closing conditions hold and the angle is at or below 1, or has
 					// wrapped to just under 360, this snap
 					// and the flag write repeat on every frame. ReverseComplete stays "true" for
@@ -1805,12 +1803,11 @@ public class Block12Texture : MonoBehaviour  {
 				else if(transform.rotation.eulerAngles.y >= 180) {
 					// This repeats the snap used when Matching is false, so a cube caught mid-turn
 					// when matching begins still ends at exactly 180 and raises RotationComplete.
-					var n = 180;
-					var m = transform.rotation;
-					var d = m.eulerAngles;
-					d.y = n;
-					m.eulerAngles = d;
-					transform.rotation = m;
+					var rotation = transform.rotation;
+					var angles = rotation.eulerAngles;
+					angles.y = 180;
+					rotation.eulerAngles = angles;
+					transform.rotation = rotation;
 					Placement.RotationComplete[11] = "true";
 				}
 			}

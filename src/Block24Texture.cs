@@ -1221,13 +1221,13 @@ public class Block24Texture : MonoBehaviour
 					// frames. Left at 182 instead, the steps would go 6, 2, and then past 0.
 					// eulerAngles would report that last value as 358, so the turn-back test would
 					// not see the tile as back.
-					var x = transform.rotation;
-					var angles = x.eulerAngles;
+					var rotation = transform.rotation;
+					var angles = rotation.eulerAngles;
 					angles.y = 180;
-					x.eulerAngles = angles;
+					rotation.eulerAngles = angles;
 					// Quaternion and Vector3 are structs, so editing angles.y changes only local
 					// copies. The tile's rotation changes only through this assignment.
-					transform.rotation = x;
+					transform.rotation = rotation;
 					// This is written on every frame the tile sits at 180 while clicked, not only
 					// once. This script only ever sets it to "true". The turn-back needs it, so a
 					// tile whose click flag goes to "false" mid-turn stays where it stopped,
@@ -1250,11 +1250,11 @@ public class Block24Texture : MonoBehaviour
 				{
 					// The resting angle after a turn-back is 1, not 0. The next turn-over then
 					// runs 1, 6, … 176, 181, and the 180 snap corrects the 1-degree overshoot.
-					var x = transform.rotation;
-					var angles = x.eulerAngles;
+					var rotation = transform.rotation;
+					var angles = rotation.eulerAngles;
 					angles.y = 1;
-					x.eulerAngles = angles;
-					transform.rotation = x;
+					rotation.eulerAngles = angles;
+					transform.rotation = rotation;
 					// Like RotationComplete, this is set to "true" on every frame the three
 					// conditions still hold. The snap branch repeats each frame, because this
 					// script never clears the flags that led here.
@@ -1273,11 +1273,11 @@ public class Block24Texture : MonoBehaviour
 				}
 				else if (!(transform.rotation.eulerAngles.y < 180))
 				{
-					var x = transform.rotation;
-					var angles = x.eulerAngles;
+					var rotation = transform.rotation;
+					var angles = rotation.eulerAngles;
 					angles.y = 180;
-					x.eulerAngles = angles;
-					transform.rotation = x;
+					rotation.eulerAngles = angles;
+					transform.rotation = rotation;
 					Placement.RotationComplete[23] = "true";
 				}
 			}

@@ -55,11 +55,11 @@ public class Block28Texture : MonoBehaviour
 				// the turn is reported complete.
 				if (transform.rotation.eulerAngles.y >= 180)
 				{
-					Quaternion s = transform.rotation;
-					Vector3 v = s.eulerAngles;
-					v.y = 180;
-					s.eulerAngles = v;
-					transform.rotation = s;
+					Quaternion rotation = transform.rotation;
+					Vector3 angles = rotation.eulerAngles;
+					angles.y = 180;
+					rotation.eulerAngles = angles;
+					transform.rotation = rotation;
 					Placement.RotationComplete[27] = "true";
 				}
 				else if (transform.rotation.eulerAngles.y < 180)
@@ -74,11 +74,11 @@ public class Block28Texture : MonoBehaviour
 				#region Rotate block widdershins 180 degrees
 				if (transform.rotation.eulerAngles.y <= 1 || transform.rotation.eulerAngles.y >= 359)
 				{
-					Quaternion z = transform.rotation;
-					Vector3 w = z.eulerAngles;
-					w.y = 1;
-					z.eulerAngles = w;
-					transform.rotation = z;
+					Quaternion rotation = transform.rotation;
+					Vector3 angles = rotation.eulerAngles;
+					angles.y = 1;
+					rotation.eulerAngles = angles;
+					transform.rotation = rotation;
 					Placement.ReverseComplete[27] = "true";
 				}
 				else if (transform.rotation.eulerAngles.y > 1 && transform.rotation.eulerAngles.y < 359)
@@ -95,11 +95,11 @@ public class Block28Texture : MonoBehaviour
 				////Rotate block clockwise
 				if (transform.rotation.eulerAngles.y >= 180)
 				{
-					Quaternion s = transform.rotation;
-					Vector3 v = s.eulerAngles;
-					v.y = 180;
-					s.eulerAngles = v;
-					transform.rotation = s;
+					Quaternion rotation = transform.rotation;
+					Vector3 angles = rotation.eulerAngles;
+					angles.y = 180;
+					rotation.eulerAngles = angles;
+					transform.rotation = rotation;
 					Placement.RotationComplete[27] = "true";
 				}
 				else if (transform.rotation.eulerAngles.y < 180)
