@@ -1785,9 +1785,8 @@ public class Block12Texture : MonoBehaviour  {
 					rotation.eulerAngles = angles;
 					transform.rotation = rotation;
 					// While the closing conditions hold and the angle is at or below 1, or has
-					// wrapped to just under 360, this snap
-					// and the flag write repeat on every frame. ReverseComplete stays "true" for
-					// as long as those conditions last.
+					// wrapped to just under 360, this snap and the flag write repeat on every
+					// frame. ReverseComplete stays "true" for as long as those conditions last.
 					Placement.ReverseComplete[11] = "true";
 				}
 			}
