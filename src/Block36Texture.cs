@@ -1230,12 +1230,9 @@ public class Block36Texture : MonoBehaviour {
 					// Only y is changed, and x and z keep their current readings.
 					var rotation = transform.rotation;
 					var angles = rotation.eulerAngles;
-					float newY = targetY;
-					angles.y = newY;
-					Vector3 newAngles = angles;
-					rotation.eulerAngles = newAngles;
-					Quaternion newRotation = rotation;
-					transform.rotation = newRotation;
+					angles.y = targetY;
+					rotation.eulerAngles = angles;
+					transform.rotation = rotation;
 					// Set after the snap, so RotationComplete[35] = "true" means this tile is
 					// resting at 180. It is not cleared anywhere here, so it stays "true" through
 					// the later turn back.
@@ -1265,12 +1262,9 @@ public class Block36Texture : MonoBehaviour {
 							int targetY = 1;
 							var rotation = transform.rotation;
 							var angles = rotation.eulerAngles;
-							float newY = targetY;
-							angles.y = newY;
-							Vector3 newAngles = angles;
-							rotation.eulerAngles = newAngles;
-							Quaternion newRotation = rotation;
-							transform.rotation = newRotation;
+							angles.y = targetY;
+							rotation.eulerAngles = angles;
+							transform.rotation = rotation;
 							// Only ReverseComplete[35] is set. BlockClicked and RotationComplete
 							// are left unchanged, so while they stay "false" and "true" with two
 							// tiles selected, this branch snaps to 1 and sets the flag again every
@@ -1292,12 +1286,9 @@ public class Block36Texture : MonoBehaviour {
 					int targetY = 180;
 					var rotation = transform.rotation;
 					var angles = rotation.eulerAngles;
-					float newY = targetY;
-					angles.y = newY;
-					Vector3 newAngles = angles;
-					rotation.eulerAngles = newAngles;
-					Quaternion newRotation = rotation;
-					transform.rotation = newRotation;
+					angles.y = targetY;
+					rotation.eulerAngles = angles;
+					transform.rotation = rotation;
 					Placement.RotationComplete[35] = "true";
 				}
 			}
